@@ -81,7 +81,7 @@ namespace StartGroup
             var list = tableContents.CopyToDataTable();
             // Makes string comparisons in the table, such as sorting and filtering, ignore case.
             list.CaseSensitive = false; // a nuisance
-            var dv = list.AsDataView();
+            var dv = new DataView(list);
             this.commandListDataGridView.DataSource = dv;
             this.commandListDataGridView.Columns["Status"].Width = 80;
             this.commandListDataGridView.Columns["Primary"].Width = 50;
@@ -100,6 +100,7 @@ namespace StartGroup
         {
             this.startAllOnOpenCheck.Checked = false;
             this.killAllOnCloseCheck.Checked = false;
+            this.killAllOnPrimaryExitCheck.Checked = false;
             // One default row, so a new file shows a single blank line to type into; its null
             // fields read back as empty strings when saved or started.
             var rows = new[] { 0 }.Select(_ => new CommandListRow());
