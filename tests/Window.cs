@@ -67,8 +67,14 @@ namespace StartGroup.Tests
             return condition();
         }
 
+        // kills what the test left running
         public void Dispose()
         {
+            foreach (var process in this.Rows.Select(r => r.Tag).OfType<Process>().Where(p => !p.HasExited))
+            {
+                process.Kill();
+            }
+
             this.Form.Dispose();
         }
     }
