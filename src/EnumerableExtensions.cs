@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -17,7 +18,13 @@ namespace StartGroup
             var table = new DataTable();
             foreach (var field in fields)
             {
-                table.Columns.Add(field.Name, field.FieldType);
+                var column = table.Columns.Add(field.Name, field.FieldType);
+                if (field.FieldType.IsValueType)
+                {
+                    // A row added through the grid starts with the field's default, as a new T has it,
+                    // not with DBNull, which Convert.ToBoolean rejects.
+                    column.DefaultValue = Activator.CreateInstance(field.FieldType);
+                }
             }
 
             foreach (var item in items)

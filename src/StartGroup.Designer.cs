@@ -259,6 +259,7 @@ namespace StartGroup
             this.commandListDataGridView.Size = new System.Drawing.Size(803, 363);
             this.commandListDataGridView.TabIndex = 2;
             this.commandListDataGridView.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.commandListDataGridView_DefaultValuesNeeded);
+            this.commandListDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.commandListDataGridView_CellValueChanged);
             // 
             // aboutToolStripMenuItem
             // 

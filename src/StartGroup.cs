@@ -644,6 +644,13 @@ namespace StartGroup
             e.Row.Cells["KillByCommandLine"].Value = string.Empty;
         }
 
+        // a cell's value has reached its row: end the row's edit, so that moving to another row
+        // (which cancels a pending edit under Mono) keeps it
+        private void commandListDataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            (this.commandListDataGridView.Rows[e.RowIndex].DataBoundItem as DataRowView)?.EndEdit();
+        }
+
         // Usage clicked
         private void usageToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -60,6 +60,29 @@ namespace StartGroup.Tests
         }
 
         [Fact]
+        public void RowsTypedIntoTheGridAreSaved()
+        {
+            using (var w = new Window())
+            {
+                var path = TempFile(string.Empty);
+                foreach (var program in new[] { "/nonexistent/first", "/nonexistent/second" })
+                {
+                    w.Grid.CurrentCell = w.Grid.Rows[w.Grid.NewRowIndex - 1].Cells["FileName"];
+                    w.Grid.BeginEdit(false);
+                    w.Grid.EditingControl.Text = program;
+                    w.Grid.EndEdit();
+                    w.Grid.CurrentCell = w.Grid.Rows[w.Grid.NewRowIndex].Cells["FileName"];
+                }
+
+                Assert.True((bool)w.Call("SaveFile", path));
+
+                Assert.Equal(
+                    new[] { "/nonexistent/first", "/nonexistent/second" },
+                    System.Xml.Linq.XDocument.Load(path).Descendants("FileName").Select(e => e.Value));
+            }
+        }
+
+        [Fact]
         public void NewAfterOpenClearsRowsAndOptions()
         {
             using (var w = new Window())
