@@ -81,6 +81,7 @@ namespace StartGroup.Tests
                 w.Click("killAllButton");
 
                 Assert.True(Window.WaitFor(() => own.HasExited && byName.HasExited && byCommandLine.HasExited));
+                // a process killed through its row does not turn the row to "Exited" afterwards
                 System.Threading.Thread.Sleep(500);
                 Application.DoEvents();
                 Assert.Equal(string.Format("Killed {0}, {1}, {2}", own.Id, byName.Id, byCommandLine.Id), Status(w.Rows[1]));
