@@ -170,7 +170,7 @@ namespace StartGroup
         {
             // A missing target directory fails silently, with no message, and the current file
             // path stays unchanged.
-            if (!Directory.Exists(Path.GetDirectoryName(filepath)))
+            if (!Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(filepath))))
             {
                 return false;
             }
@@ -212,7 +212,7 @@ namespace StartGroup
                             new XElement("KillByCommandLine", r.KillByCommandLine))));
                 document.Save(filepath);
             }
-            catch (IOException ex)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
                 MessageBox.Show(string.Format("Error when saving the StartGroup file: {0}", ex.Message));
                 return false;
@@ -252,14 +252,27 @@ namespace StartGroup
             XDocument document;
             // DTDs are ignored and no resolver is set, so the file cannot pull in external content
             // while loading.
-            using (var reader = XmlReader.Create(filepath, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
+            try
             {
-                document = XDocument.Load(reader);
+                using (var reader = XmlReader.Create(filepath, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
+                {
+                    document = XDocument.Load(reader);
+                }
+            }
+            catch (XmlException)
+            {
+                // not an XML file
+                return false;
             }
 
             // Evaluated against the document, this selects the root element only when it is named
             // StartGroup.
             var root = document.XPathSelectElement("StartGroup");
+            if (root == null)
+            {
+                // not a StartGroup file
+                return false;
+            }
 
             this.startAllOnOpenCheck.Checked = this.GetBoolAttribute(root.Attribute("StartAllOnOpen"));
             this.killAllOnCloseCheck.Checked = this.GetBoolAttribute(root.Attribute("KillAllOnClose"));
@@ -333,6 +346,8 @@ namespace StartGroup
                     // started the process. Events are enabled only after subscribing, so an early
                     // exit is not missed.
                     process.Exited += (sender, e) => this.process_Exited((Process)sender, e, c.Row);
+                    // Exited is raised on the form's thread, where the grid may be changed.
+                    process.SynchronizingObject = this;
                     process.EnableRaisingEvents = true;
 
                     // highlight this row in GREEN
@@ -392,9 +407,9 @@ namespace StartGroup
             {
                 if (this.killAllOnCloseCheck.Checked)
                 {
-                    // Closing is posted back to the form with BeginInvoke because Exited is raised
-                    // off the UI thread when no SynchronizingObject is set. The close then runs
-                    // FormClosing, which does the KillAll, so it is not also called here.
+                    // Closing is posted back to the form with BeginInvoke, so it runs after this
+                    // handler returns. The close then runs FormClosing, which does the KillAll, so
+                    // it is not also called here.
                     this.BeginInvoke((Action)(() => this.Close()));
                 }
                 else

@@ -37,17 +37,21 @@ namespace StartGroup.Tests
             using (var w = new Window())
             {
                 var path = TempFile(string.Empty);
+                var folder = Environment.CurrentDirectory;
+                Environment.CurrentDirectory = Path.GetDirectoryName(path);
                 w.AddRow(true, "/nonexistent/program", "-a b", "no-such-name", "/nonexistent/program -a b");
                 w.Rows[1].Cells["Elevated"].Value = true;
                 w.Get<CheckBox>("startAllOnOpenCheck").Checked = true;
                 w.Get<CheckBox>("killAllOnCloseCheck").Checked = true;
                 w.Get<CheckBox>("killAllOnPrimaryExitCheck").Checked = true;
-                typeof(StartGroup).GetField("currentFilePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(w.Form, path);
+                typeof(StartGroup).GetField("currentFilePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(w.Form, Path.GetFileName(path));
 
+                // a file named without its folder, as when given on the command line, is saved in the current folder
                 w.Click("saveToolStripMenuItem");
                 Assert.Equal("StartGroup - " + Path.GetFileName(path), w.Form.Text);
                 w.Click("toolStripMenuItem1");
-                Assert.True((bool)w.Call("OpenFile", path));
+                Assert.True((bool)w.Call("OpenFile", Path.GetFileName(path)));
+                Environment.CurrentDirectory = folder;
 
                 var row = Assert.Single(w.Rows);
                 Assert.Equal(
@@ -56,6 +60,38 @@ namespace StartGroup.Tests
                 Assert.True(w.Get<CheckBox>("startAllOnOpenCheck").Checked);
                 Assert.True(w.Get<CheckBox>("killAllOnCloseCheck").Checked);
                 Assert.True(w.Get<CheckBox>("killAllOnPrimaryExitCheck").Checked);
+            }
+        }
+
+        [Fact]
+        public void SaveThatCannotWriteShowsTheErrorAndKeepsTheFileName()
+        {
+            using (var w = new Window())
+            using (var closer = new Timer { Interval = 200, Enabled = true })
+            {
+                var messages = 0;
+                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { messages++; f.Close(); });
+                // a folder stands where the file would be written
+                typeof(StartGroup).GetField("currentFilePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(w.Form, Path.GetTempPath().TrimEnd('/'));
+
+                w.Click("saveToolStripMenuItem");
+
+                Assert.Equal(1, messages);
+                Assert.Equal("StartGroup - <untitled>", w.Form.Text);
+            }
+        }
+
+        [Theory]
+        [InlineData("<Settings><CommandList><Command><FileName>sleep</FileName></Command></CommandList></Settings>")]
+        [InlineData("FileName=sleep")]
+        public void OpenRefusesAFileThatIsNotAStartGroupFile(string contents)
+        {
+            using (var w = new Window())
+            {
+                Assert.False((bool)w.Call("OpenFile", TempFile(contents)));
+
+                var row = Assert.Single(w.Rows);
+                Assert.Equal(string.Empty, Convert.ToString(row.Cells["FileName"].Value));
             }
         }
 

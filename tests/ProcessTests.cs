@@ -41,6 +41,10 @@ namespace StartGroup.Tests
                 Assert.Equal(Green, w.Rows[1].Cells["FileName"].Style.BackColor);
                 Assert.Equal(Color.FromArgb(255, 255, 128, 0), w.Rows[2].Cells["FileName"].Style.BackColor);
                 var exiting = (Process)w.Rows[3].Tag;
+                // the exit is handled on the window's thread, when it next takes its messages
+                System.Threading.Thread.Sleep(1000);
+                Assert.True(exiting.HasExited);
+                Assert.Equal("Started " + exiting.Id, Status(w.Rows[3]));
                 Assert.True(Window.WaitFor(() => Status(w.Rows[3]) == "Exited " + exiting.Id));
                 Assert.Equal(Color.FromArgb(255, 64, 128, 64), w.Rows[3].Cells["FileName"].Style.BackColor);
 
