@@ -630,7 +630,7 @@ namespace StartGroup
         }
 
         // File->New clicked
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.NewCurrentFile();
         }

@@ -49,7 +49,7 @@ namespace StartGroup.Tests
                 // a file named without its folder, as when given on the command line, is saved in the current folder
                 w.Click("saveToolStripMenuItem");
                 Assert.Equal("StartGroup - " + Path.GetFileName(path), w.Form.Text);
-                w.Click("toolStripMenuItem1");
+                w.Click("newToolStripMenuItem");
                 Assert.True((bool)w.Call("OpenFile", Path.GetFileName(path)));
                 Environment.CurrentDirectory = folder;
 
@@ -128,7 +128,7 @@ namespace StartGroup.Tests
                 Assert.True((bool)w.Call("OpenFile", path));
                 Assert.Equal("no-such-name", w.Rows[0].Cells["KillByName"].Value);
 
-                w.Click("toolStripMenuItem1");
+                w.Click("newToolStripMenuItem");
 
                 var row = Assert.Single(w.Rows);
                 Assert.Equal(string.Empty, Convert.ToString(row.Cells["KillByName"].Value));
