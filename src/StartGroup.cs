@@ -465,7 +465,7 @@ namespace StartGroup
                                select new
                                {
                                    Row = r,
-                                   P = (Process)r.Tag,
+                                   Process = (Process)r.Tag,
                                    KillByName = Convert.ToString(r.Cells["KillByName"].Value),
                                    KillByCommandLine = Convert.ToString(r.Cells["KillByCommandLine"].Value),
                                };
@@ -474,16 +474,16 @@ namespace StartGroup
             {
                 var killedList = new List<Process>();
                 
-                if (c.P != null)
+                if (c.Process != null)
                 {
                     // disable raising of the exited event - we are killing this process ourselves
-                    c.P.EnableRaisingEvents = false;
+                    c.Process.EnableRaisingEvents = false;
 
                     // kill the process if it is running
-                    if (!c.P.HasExited)
+                    if (!c.Process.HasExited)
                     {
-                        c.P.Kill();
-                        killedList.Add(c.P);
+                        c.Process.Kill();
+                        killedList.Add(c.Process);
                     }
 
                     // Clearing Tag lets the next Start launch this row again.
