@@ -568,11 +568,11 @@ namespace StartGroup
 
         private IEnumerable<Process> GetProcessesByProperty(string propertyName, string propertyValue)
         {
-            var searcher = new ManagementClass("Win32_Process");
+            var processClass = new ManagementClass("Win32_Process");
             // Matches only on exact, case-sensitive equality with the WMI property. For "Name"
             // that is the image name with its extension, for example "notepad.exe". For
             // "CommandLine" the whole command line must match character for character.
-            return from p in (from ManagementObject p in searcher.GetInstances() where (string)p[propertyName] == propertyValue select p)
+            return from p in (from ManagementObject p in processClass.GetInstances() where (string)p[propertyName] == propertyValue select p)
                    select Process.GetProcessById(Convert.ToInt32(p["ProcessID"]));
         }
 
