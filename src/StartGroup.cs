@@ -78,10 +78,10 @@ namespace StartGroup
         private void SetupCommandList<T>(IEnumerable<T> tableContents)
         {
             this.commandListDataGridView.SuspendLayout();
-            var list = tableContents.CopyToDataTable();
+            var table = tableContents.CopyToDataTable();
             // Makes string comparisons in the table, such as sorting and filtering, ignore case.
-            list.CaseSensitive = false; // a nuisance
-            var dv = new DataView(list);
+            table.CaseSensitive = false; // a nuisance
+            var dv = new DataView(table);
             this.commandListDataGridView.DataSource = dv;
             this.commandListDataGridView.Columns["Status"].Width = 80;
             this.commandListDataGridView.Columns["Primary"].Width = 50;
