@@ -44,7 +44,7 @@ namespace StartGroup.Tests
                 w.Get<CheckBox>("startAllOnOpenCheck").Checked = true;
                 w.Get<CheckBox>("killAllOnCloseCheck").Checked = true;
                 w.Get<CheckBox>("killAllOnPrimaryExitCheck").Checked = true;
-                typeof(StartGroup).GetField("currentFilePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(w.Form, Path.GetFileName(path));
+                w.Set("currentFilePath", Path.GetFileName(path));
 
                 // a file named without its folder, as when given on the command line, is saved in the current folder
                 w.Click("saveToolStripMenuItem");
@@ -72,7 +72,7 @@ namespace StartGroup.Tests
                 var messages = 0;
                 closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { messages++; f.Close(); });
                 // a folder stands where the file would be written
-                typeof(StartGroup).GetField("currentFilePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(w.Form, Path.GetTempPath().TrimEnd('/'));
+                w.Set("currentFilePath", Path.GetTempPath().TrimEnd('/'));
 
                 w.Click("saveToolStripMenuItem");
 

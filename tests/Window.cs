@@ -36,6 +36,11 @@ namespace StartGroup.Tests
             return (T)typeof(StartGroup).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this.Form);
         }
 
+        public void Set(string field, object value)
+        {
+            typeof(StartGroup).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this.Form, value);
+        }
+
         public object Call(string method, params object[] args)
         {
             return typeof(StartGroup).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this.Form, args);
